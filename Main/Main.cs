@@ -1,0 +1,6 @@
+namespace ProtocolOfDisagreementUipath
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ProtocolOfDisagreementUipath
+{
+    public class TableOptimization : System.Activities.Activity
+    {
+    }
+}
